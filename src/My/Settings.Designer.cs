@@ -1,0 +1,71 @@
+namespace ATM.My {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
+        
+        private static bool addedHandler;
+        
+        private static object addedHandlerLockObject = new object();
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MySettings() {
+        }
+        
+        #region My.Settings Auto-Save Functionality
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        private static void AutoSaveSettings(global::System.Object sender, global::System.EventArgs e) {
+            if (MyProject.Application.SaveMySettingsOnExit) {
+                MySettingsProperty.Settings.Save();
+            }
+        }
+        #endregion
+        
+        public static MySettings Default {
+            get {
+                
+                if ((addedHandler == false)) {
+                    object objLockObject = addedHandlerLockObject;
+                    Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(objLockObject);
+                    bool objectLockTaken = false;
+                    try {
+                        System.Threading.Monitor.Enter(objLockObject, ref objectLockTaken);
+                        if ((addedHandler == false)) {
+                            MyProject.Application.Shutdown += new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
+                            addedHandler = true;
+                        }
+                    }
+                    finally {
+                        if (objectLockTaken) {
+                            System.Threading.Monitor.Exit(objLockObject);
+                        }
+                    }
+                }
+
+                return defaultInstance;
+            }
+        }
+    }
+}
+
+namespace ATM.My {
+    
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::Microsoft.VisualBasic.CompilerServices.StandardModuleAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal sealed class MySettingsProperty {
+        
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static global::ATM.My.MySettings Settings {
+            get {
+                return global::ATM.My.MySettings.Default;
+            }
+        }
+    }
+}
