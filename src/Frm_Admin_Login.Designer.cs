@@ -61,7 +61,6 @@ namespace ATM
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode()]
         private static System.Collections.Generic.List<System.WeakReference> __ENCList = new System.Collections.Generic.List<System.WeakReference>();
 
         // Required by the Windows Form Designer

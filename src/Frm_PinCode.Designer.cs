@@ -1,0 +1,147 @@
+using System;
+using Microsoft.VisualBasic.CompilerServices;
+using ATM.My.Resources;
+
+namespace ATM
+{
+    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+    public partial class Frm_PinCode : System.Windows.Forms.Form
+    {
+        [System.Diagnostics.DebuggerNonUserCode()]
+        public Frm_PinCode() : base()
+        {
+            InitializeComponent();
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && components is object)
+                {
+                    components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        // Required by the Windows Form Designer
+        private System.ComponentModel.IContainer components;
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            btnAdmin = new CloudToolkitN6.CloudDesktopButton();
+            btnAbout = new CloudToolkitN6.CloudDesktopButton();
+            SuspendLayout();
+            // 
+            // btnAdmin
+            // 
+            btnAdmin.BackColor = System.Drawing.Color.Transparent;
+            btnAdmin.BorderColor = System.Drawing.Color.White;
+            btnAdmin.ControlText = "Administrador";
+            btnAdmin.CornerRadius = 12;
+            btnAdmin.Cursor = System.Windows.Forms.Cursors.Hand;
+            btnAdmin.DrawBlackTextBackground = true;
+            btnAdmin.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
+            btnAdmin.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            btnAdmin.ForeColor = System.Drawing.Color.White;
+            btnAdmin.Location = new System.Drawing.Point(12, 167);
+            btnAdmin.Name = "btnAdmin";
+            btnAdmin.Size = new System.Drawing.Size(120, 87);
+            btnAdmin.TabIndex = 3;
+            // 
+            // btnAbout
+            // 
+            btnAbout.BackColor = System.Drawing.Color.Transparent;
+            btnAbout.BorderColor = System.Drawing.Color.White;
+            btnAbout.ControlText = "Sobre";
+            btnAbout.CornerRadius = 12;
+            btnAbout.Cursor = System.Windows.Forms.Cursors.Hand;
+            btnAbout.DrawBlackTextBackground = true;
+            btnAbout.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
+            btnAbout.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            btnAbout.ForeColor = System.Drawing.Color.White;
+            btnAbout.Location = new System.Drawing.Point(302, 167);
+            btnAbout.Name = "btnAbout";
+            btnAbout.Size = new System.Drawing.Size(120, 87);
+            btnAbout.TabIndex = 4;
+            // 
+            // Frm_PinCode
+            // 
+            AutoScaleDimensions = new System.Drawing.SizeF(8.0f, 15.0f);
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            BackgroundImage = (System.Drawing.Image)Resources.darkaurora;
+            ClientSize = new System.Drawing.Size(434, 263);
+            Controls.Add(btnAbout);
+            Controls.Add(btnAdmin);
+            Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            MaximizeBox = false;
+            Name = "Frm_PinCode";
+            StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            Text = "ATM";
+            ResumeLayout(false);
+        }
+
+        private CloudToolkitN6.CloudDesktopButton _btnAdmin;
+
+        internal virtual CloudToolkitN6.CloudDesktopButton btnAdmin
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _btnAdmin;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = btnAdmin_Click;
+                if (_btnAdmin is object)
+                {
+                    _btnAdmin.Click -= obj;
+                }
+
+                _btnAdmin = value;
+                if (_btnAdmin is object)
+                {
+                    _btnAdmin.Click += obj;
+                }
+            }
+        }
+
+        private CloudToolkitN6.CloudDesktopButton _btnAbout;
+
+        internal virtual CloudToolkitN6.CloudDesktopButton btnAbout
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _btnAbout;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = btnAbout_Click;
+                if (_btnAbout is object)
+                {
+                    _btnAbout.Click -= obj;
+                }
+
+                _btnAbout = value;
+                if (_btnAbout is object)
+                {
+                    _btnAbout.Click += obj;
+                }
+            }
+        }
+    }
+}
