@@ -32,12 +32,42 @@ namespace ATM
         // Required by the Windows Form Designer
         private System.ComponentModel.IContainer components;
 
+        internal System.Windows.Forms.TextBox PinTextBox { get; set; }
+
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
+            PinTextBox = new System.Windows.Forms.TextBox();
+            btnOK = new CloudToolkitN6.CloudDesktopButton();
             btnAdmin = new CloudToolkitN6.CloudDesktopButton();
             btnAbout = new CloudToolkitN6.CloudDesktopButton();
             SuspendLayout();
+            // 
+            // PinTextBox
+            // 
+            PinTextBox.Location = new System.Drawing.Point(136, 80);
+            PinTextBox.MaxLength = 10;
+            PinTextBox.Name = "PinTextBox";
+            PinTextBox.PasswordChar = '*';
+            PinTextBox.Size = new System.Drawing.Size(162, 21);
+            PinTextBox.TabIndex = 0;
+            // 
+            // btnOK
+            // 
+            btnOK.BackColor = System.Drawing.Color.Transparent;
+            btnOK.BorderColor = System.Drawing.Color.White;
+            btnOK.ControlText = "Ok";
+            btnOK.CornerRadius = 12;
+            btnOK.Cursor = System.Windows.Forms.Cursors.Hand;
+            btnOK.DrawBlackTextBackground = true;
+            btnOK.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
+            btnOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            btnOK.ForeColor = System.Drawing.Color.White;
+            btnOK.Icon = (System.Drawing.Bitmap)Resources._492;
+            btnOK.Location = new System.Drawing.Point(157, 167);
+            btnOK.Name = "btnOK";
+            btnOK.Size = new System.Drawing.Size(120, 87);
+            btnOK.TabIndex = 1;
             // 
             // btnAdmin
             // 
@@ -79,6 +109,8 @@ namespace ATM
             ClientSize = new System.Drawing.Size(434, 263);
             Controls.Add(btnAbout);
             Controls.Add(btnAdmin);
+            Controls.Add(btnOK);
+            Controls.Add(PinTextBox);
             Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             MaximizeBox = false;
@@ -86,6 +118,35 @@ namespace ATM
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "ATM";
             ResumeLayout(false);
+            PerformLayout();
+        }
+
+        private CloudToolkitN6.CloudDesktopButton _btnOK;
+
+        internal virtual CloudToolkitN6.CloudDesktopButton btnOK
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _btnOK;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = btnOK_Click;
+                if (_btnOK is object)
+                {
+                    _btnOK.Click -= obj;
+                }
+
+                _btnOK = value;
+                if (_btnOK is object)
+                {
+                    _btnOK.Click += obj;
+                }
+            }
         }
 
         private CloudToolkitN6.CloudDesktopButton _btnAdmin;

@@ -1,10 +1,27 @@
 using System;
+using System.Windows.Forms;
 using ATM.My;
 
 namespace ATM
 {
     public partial class Frm_PinCode
     {
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            // Each user is kept as "PIN|Nome" by Frm_Add_NewUsers.
+            foreach (string user in MySettingsProperty.Settings.Users)
+            {
+                if (user.StartsWith(PinTextBox.Text + "|", StringComparison.Ordinal))
+                {
+                    MessageBox.Show("Bem-vindo, " + user.Substring(PinTextBox.Text.Length + 1), "ATM", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+            }
+
+            MessageBox.Show("PIN incorreto", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            PinTextBox.Clear();
+        }
+
         private void btnAdmin_Click(object sender, EventArgs e)
         {
             Enabled = false;

@@ -116,6 +116,19 @@ namespace ATM.Tests
         }
 
         [Fact]
+        public void PinWelcomesTheUserAddedAndRefusesAnUnknownPin()
+        {
+            MySettings.Default.Users.Clear();
+            AddUser("Pedro", "2468");
+            Frm_PinCode pinCode = MyProject.Forms.Frm_PinCode;
+            pinCode.PinTextBox.Text = "2468";
+            Assert.Equal("Bem-vindo, Pedro", Click(pinCode.btnOK));
+            pinCode.PinTextBox.Text = "1357";
+            Assert.Equal("PIN incorreto", Click(pinCode.btnOK));
+            Assert.Equal("", pinCode.PinTextBox.Text);
+        }
+
+        [Fact]
         public void StartOpensPinCodeAndExitSavesTheUsers()
         {
             string name = "Ana " + Guid.NewGuid().ToString("N");
