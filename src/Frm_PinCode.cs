@@ -9,11 +9,12 @@ namespace ATM
         private void btnOK_Click(object sender, EventArgs e)
         {
             // Each user is kept as "PIN|Nome" by Frm_Add_NewUsers.
+            string prefix = PinTextBox.Text + "|";
             foreach (string user in MySettingsProperty.Settings.Users)
             {
-                if (user.StartsWith(PinTextBox.Text + "|", StringComparison.Ordinal))
+                if (user.StartsWith(prefix, StringComparison.Ordinal))
                 {
-                    MessageBox.Show("Bem-vindo, " + user.Substring(PinTextBox.Text.Length + 1), "ATM", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("Bem-vindo, " + user.Substring(prefix.Length), "ATM", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
             }
