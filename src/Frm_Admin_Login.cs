@@ -10,7 +10,7 @@ namespace ATM
     {
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (Operators.CompareString(UsernameTextBox.Text, "operador", false) == 0 && Operators.CompareString(PasswordTextBox.Text, "CHANGE_ME", false) == 0)
+            if (Operators.CompareString(UsernameTextBox.Text, MySettingsProperty.Settings.AdminUser, false) == 0 && Operators.CompareString(PasswordTextBox.Text, MySettingsProperty.Settings.AdminPassword, false) == 0)
             {
                 MyProject.Forms.Frm_Add_NewUsers.Show();
                 Close();

@@ -73,6 +73,11 @@ namespace ATM.Tests
             Assert.Equal("", login.PasswordTextBox.Text);
             Assert.True(login.Visible);
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Frm_Add_NewUsers);
+            MySettings.Default["AdminPassword"] = "nova";
+            login.UsernameTextBox.Text = "operador";
+            login.PasswordTextBox.Text = "CHANGE_ME";
+            Assert.Equal("Usuário/Senha incorretos", Click(login.btnOK));
+            MySettings.Default["AdminPassword"] = "CHANGE_ME";
             login.Close();
         }
 
