@@ -210,7 +210,7 @@ namespace ATM
             btnOK.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
             btnOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
             btnOK.ForeColor = System.Drawing.Color.White;
-            btnOK.Icon = (System.Drawing.Bitmap)Resources._492;
+            btnOK.Icon = Resources._492;
             btnOK.Location = new System.Drawing.Point(193, 167);
             btnOK.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             btnOK.Name = "btnOK";
@@ -234,7 +234,7 @@ namespace ATM
             btnCancel.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
             btnCancel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
             btnCancel.ForeColor = System.Drawing.Color.White;
-            btnCancel.Icon = (System.Drawing.Bitmap)Resources.DeleteRed2;
+            btnCancel.Icon = Resources.DeleteRed2;
             btnCancel.Location = new System.Drawing.Point(316, 167);
             btnCancel.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             btnCancel.Name = "btnCancel";
@@ -244,7 +244,7 @@ namespace ATM
             // LogoPictureBox
             // 
             LogoPictureBox.BackColor = System.Drawing.Color.Transparent;
-            LogoPictureBox.Image = (System.Drawing.Image)Resources.Pakistani;
+            LogoPictureBox.Image = Resources.Pakistani;
             LogoPictureBox.Location = new System.Drawing.Point(12, 12);
             LogoPictureBox.Name = "LogoPictureBox";
             LogoPictureBox.Size = new System.Drawing.Size(174, 223);
@@ -255,7 +255,7 @@ namespace ATM
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(8.0f, 15.0f);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            BackgroundImage = (System.Drawing.Image)Resources.darkaurora;
+            BackgroundImage = Resources.darkaurora;
             ClientSize = new System.Drawing.Size(434, 263);
             ControlBox = false;
             Controls.Add(LogoPictureBox);
