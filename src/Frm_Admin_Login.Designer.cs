@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
 using ATM.My.Resources;
 
@@ -25,23 +24,22 @@ namespace ATM
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     idx1 = 0;
-                    int loopTo = __ENCList.Count - 1;
-                    for (idx2 = 0; idx2 <= loopTo; idx2++)
+                    for (idx2 = 0; idx2 < __ENCList.Count; idx2++)
                     {
                         wr = __ENCList[idx2];
                         if (wr.IsAlive)
                         {
                             if (idx2 != idx1)
                                 __ENCList[idx1] = __ENCList[idx2];
-                            idx1 = checked((int)(idx1 + 1));
+                            idx1++;
                         }
                     }
 
-                    __ENCList.RemoveRange(idx1, checked((int)(__ENCList.Count - idx1)));
+                    __ENCList.RemoveRange(idx1, __ENCList.Count - idx1);
                     __ENCList.Capacity = __ENCList.Count;
                 }
 
-                __ENCList.Add(new System.WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new System.WeakReference(value));
             }
         }
 
