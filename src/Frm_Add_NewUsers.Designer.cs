@@ -1,5 +1,4 @@
 using System;
-using Microsoft.VisualBasic.CompilerServices;
 using ATM.My.Resources;
 
 namespace ATM
@@ -96,7 +95,7 @@ namespace ATM
             btnAdd.Cursor = System.Windows.Forms.Cursors.Hand;
             btnAdd.DrawBlackTextBackground = true;
             btnAdd.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
-            btnAdd.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            btnAdd.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             btnAdd.ForeColor = System.Drawing.Color.White;
             btnAdd.Icon = (System.Drawing.Bitmap)Resources._492;
             btnAdd.Location = new System.Drawing.Point(180, 167);
@@ -113,7 +112,7 @@ namespace ATM
             btnClose.Cursor = System.Windows.Forms.Cursors.Hand;
             btnClose.DrawBlackTextBackground = true;
             btnClose.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
-            btnClose.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            btnClose.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             btnClose.ForeColor = System.Drawing.Color.White;
             btnClose.Icon = (System.Drawing.Bitmap)Resources.DeleteRed2;
             btnClose.Location = new System.Drawing.Point(304, 167);
@@ -134,7 +133,7 @@ namespace ATM
             Controls.Add(PinLabel);
             Controls.Add(NameTextBox);
             Controls.Add(NameLabel);
-            Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;

@@ -1,5 +1,4 @@
 using System;
-using Microsoft.VisualBasic.CompilerServices;
 using ATM.My.Resources;
 
 namespace ATM
@@ -149,7 +148,7 @@ namespace ATM
             // UsernameLabel
             // 
             UsernameLabel.BackColor = System.Drawing.Color.Transparent;
-            UsernameLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            UsernameLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
             UsernameLabel.ForeColor = System.Drawing.Color.Yellow;
             UsernameLabel.Location = new System.Drawing.Point(225, 12);
             UsernameLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -162,7 +161,7 @@ namespace ATM
             // PasswordLabel
             // 
             PasswordLabel.BackColor = System.Drawing.Color.Transparent;
-            PasswordLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            PasswordLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
             PasswordLabel.ForeColor = System.Drawing.Color.Yellow;
             PasswordLabel.Location = new System.Drawing.Point(225, 99);
             PasswordLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -206,7 +205,7 @@ namespace ATM
             btnOK.Cursor = System.Windows.Forms.Cursors.Hand;
             btnOK.DrawBlackTextBackground = true;
             btnOK.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
-            btnOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            btnOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             btnOK.ForeColor = System.Drawing.Color.White;
             btnOK.Icon = Resources._492;
             btnOK.Location = new System.Drawing.Point(193, 167);
@@ -230,7 +229,7 @@ namespace ATM
             btnCancel.Cursor = System.Windows.Forms.Cursors.Hand;
             btnCancel.DrawBlackTextBackground = true;
             btnCancel.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
-            btnCancel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            btnCancel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             btnCancel.ForeColor = System.Drawing.Color.White;
             btnCancel.Icon = Resources.DeleteRed2;
             btnCancel.Location = new System.Drawing.Point(316, 167);
@@ -263,7 +262,7 @@ namespace ATM
             Controls.Add(UsernameTextBox);
             Controls.Add(PasswordLabel);
             Controls.Add(UsernameLabel);
-            Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             MaximizeBox = false;

@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Windows.Forms;

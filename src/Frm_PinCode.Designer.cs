@@ -1,5 +1,4 @@
 using System;
-using Microsoft.VisualBasic.CompilerServices;
 using ATM.My.Resources;
 
 namespace ATM
@@ -61,7 +60,7 @@ namespace ATM
             btnOK.Cursor = System.Windows.Forms.Cursors.Hand;
             btnOK.DrawBlackTextBackground = true;
             btnOK.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
-            btnOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            btnOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             btnOK.ForeColor = System.Drawing.Color.White;
             btnOK.Icon = (System.Drawing.Bitmap)Resources._492;
             btnOK.Location = new System.Drawing.Point(157, 167);
@@ -78,7 +77,7 @@ namespace ATM
             btnAdmin.Cursor = System.Windows.Forms.Cursors.Hand;
             btnAdmin.DrawBlackTextBackground = true;
             btnAdmin.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
-            btnAdmin.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            btnAdmin.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             btnAdmin.ForeColor = System.Drawing.Color.White;
             btnAdmin.Location = new System.Drawing.Point(12, 167);
             btnAdmin.Name = "btnAdmin";
@@ -94,7 +93,7 @@ namespace ATM
             btnAbout.Cursor = System.Windows.Forms.Cursors.Hand;
             btnAbout.DrawBlackTextBackground = true;
             btnAbout.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
-            btnAbout.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            btnAbout.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             btnAbout.ForeColor = System.Drawing.Color.White;
             btnAbout.Location = new System.Drawing.Point(302, 167);
             btnAbout.Name = "btnAbout";
@@ -111,7 +110,7 @@ namespace ATM
             Controls.Add(btnAdmin);
             Controls.Add(btnOK);
             Controls.Add(PinTextBox);
-            Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             MaximizeBox = false;
             Name = "Frm_PinCode";
