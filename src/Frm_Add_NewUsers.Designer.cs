@@ -97,7 +97,7 @@ namespace ATM
             btnAdd.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
             btnAdd.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             btnAdd.ForeColor = System.Drawing.Color.White;
-            btnAdd.Icon = (System.Drawing.Bitmap)Resources._492;
+            btnAdd.Icon = Resources._492;
             btnAdd.Location = new System.Drawing.Point(180, 167);
             btnAdd.Name = "btnAdd";
             btnAdd.Size = new System.Drawing.Size(120, 87);
@@ -114,7 +114,7 @@ namespace ATM
             btnClose.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
             btnClose.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             btnClose.ForeColor = System.Drawing.Color.White;
-            btnClose.Icon = (System.Drawing.Bitmap)Resources.DeleteRed2;
+            btnClose.Icon = Resources.DeleteRed2;
             btnClose.Location = new System.Drawing.Point(304, 167);
             btnClose.Name = "btnClose";
             btnClose.Size = new System.Drawing.Size(120, 87);
@@ -124,7 +124,7 @@ namespace ATM
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(8.0f, 15.0f);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            BackgroundImage = (System.Drawing.Image)Resources.darkaurora;
+            BackgroundImage = Resources.darkaurora;
             ClientSize = new System.Drawing.Size(434, 263);
             ControlBox = false;
             Controls.Add(btnClose);

@@ -62,7 +62,7 @@ namespace ATM
             btnOK.FillColor = System.Drawing.Color.FromArgb(192, 255, 255);
             btnOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             btnOK.ForeColor = System.Drawing.Color.White;
-            btnOK.Icon = (System.Drawing.Bitmap)Resources._492;
+            btnOK.Icon = Resources._492;
             btnOK.Location = new System.Drawing.Point(157, 167);
             btnOK.Name = "btnOK";
             btnOK.Size = new System.Drawing.Size(120, 87);
@@ -104,7 +104,7 @@ namespace ATM
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(8.0f, 15.0f);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            BackgroundImage = (System.Drawing.Image)Resources.darkaurora;
+            BackgroundImage = Resources.darkaurora;
             ClientSize = new System.Drawing.Size(434, 263);
             Controls.Add(btnAbout);
             Controls.Add(btnAdmin);
